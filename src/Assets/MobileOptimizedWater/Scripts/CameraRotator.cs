@@ -9,10 +9,10 @@ namespace Assets.MobileOptimizedWater.Scripts
     {
         public void Update()
         {
-            var eulerAngles = base.transform.eulerAngles;
+            var eulerAngles = transform.eulerAngles;
             // Speed is in degrees per second: at 5, one second adds 5 degrees.
-            eulerAngles.y += Time.deltaTime * this.speed;
-            base.transform.eulerAngles = eulerAngles;
+            eulerAngles.y += Time.deltaTime * speed;
+            transform.eulerAngles = eulerAngles;
         }
 
         [SerializeField] private float speed = 5f;
