@@ -1,7 +1,6 @@
 /*
  * Names the kinds of events an ad can report, from clicks and rewards to errors and statistics.
  */
-using System.Runtime.CompilerServices;
 using UnityEngine;
 
 namespace VELMENEX

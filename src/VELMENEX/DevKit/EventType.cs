@@ -2,7 +2,6 @@
  * Names the same twelve ad event kinds in Chinese, in the same order as the English list, so
  * matching names share values 0 to 11.
  */
-using System.Runtime.CompilerServices;
 using UnityEngine;
 
 namespace VELMENEX.DevKit
