@@ -1,7 +1,7 @@
 #:package xunit.v3@3.2.2
 #:project ../src/Assembly-CSharp.csproj
 /*
- * A test for each job.
+ * A test for each script.
  */
 using Assets.MobileOptimizedWater.Scripts;
 using EvsaRia;
@@ -10,7 +10,7 @@ using UnityEngine;
 using Xunit;
 using Mode = EvsaRia.GameManager.AdsButtonHideMode;
 
-public class JobTests
+public class ScriptTests
 {
     [Fact]
     public void CameraRotatorTurnsBySpeed()
